@@ -1,11 +1,9 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using INFITF;
 using PARTITF;
 using MECMOD;
-using ProductStructureTypeLib;
 
 namespace CATMount
 {
