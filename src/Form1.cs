@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using INFITF;
@@ -45,6 +46,55 @@ namespace CATMount
 
         private void fetchButton_Click(object sender, EventArgs e)
         {
+            if (isConnected)
+            {
+                int units = comboBoxUnits.SelectedIndex;
+                if (units == -1)
+                {
+                    MessageBox.Show("Please specify the part units!");
+                    return;
+                }
+
+                // The body that Push adds is the part's last one: its first sketch is the profile,
+                // its second the path.
+                prtDoc = (MECMOD.PartDocument)catia.ActiveDocument;
+                prt = prtDoc.Part;
+                bdys = prt.Bodies;
+                Body myBody = bdys.Item(bdys.Count);
+                double[] profile = GetDistances(myBody.Sketches.Item(1), units);
+                double[] path = GetDistances(myBody.Sketches.Item(2), units);
+
+                // The inverse of Push's mapping: height, width, topOffset and bottomOffset...
+                textBoxA.Text = profile[0].ToString();
+                textBoxB.Text = profile[1].ToString();
+                textBoxT2.Text = profile[2].ToString();
+                textBoxT1.Text = profile[3].ToString();
+                // ...then len1, len2, len3 and hei1.
+                textBoxDistToEnd.Text = path[0].ToString();
+                textBoxTransition.Text = path[1].ToString();
+                textBoxLength50.Text = path[2].ToString();
+                textBoxDepth.Text = path[3].ToString();
+            }
+            else
+                MessageBox.Show("Not connected");
+        }
+
+        /// <summary>
+        /// The values of the sketch's distance constraints in the order they were added, converted
+        /// from millimetres to inches when units is 1.
+        /// </summary>
+        private static double[] GetDistances(MECMOD.Sketch skt, int units)
+        {
+            List<double> values = new List<double>();
+            for (int i = 1; i <= skt.Constraints.Count; i++)
+            {
+                Constraint cst = skt.Constraints.Item(i);
+                if (cst.Type != CatConstraintType.catCstTypeDistance)
+                    continue;
+                double value = cst.Dimension.Value;
+                values.Add(units == 1 ? mmIn(value) : value);
+            }
+            return values.ToArray();
         }
 
         private void pushButton_Click(object sender, EventArgs e)

@@ -105,6 +105,21 @@ namespace CATMount.Tests
         }
 
         [Fact]
+        public void FetchReadsPushedPartInInches()
+        {
+            WithForm(form =>
+            {
+                Push(form, 0);
+                foreach (var (box, _) in Dimensions)
+                    Find<TextBox>(form, box).Text = "0";
+                Find<ComboBox>(form, "comboBoxUnits").SelectedIndex = 1;
+                Click(form, "fetchButton");
+                foreach (var (box, value) in Dimensions)
+                    Assert.Equal(value / 25.4, double.Parse(Find<TextBox>(form, box).Text), 9);
+            });
+        }
+
+        [Fact]
         public void PushWithNoUnitAddsNoPart()
         {
             bool dialogClosed = false;
