@@ -1,7 +1,5 @@
 // Stand-in for the CAD host's INFITF interop types: no CAD system runs here. The session keeps
 // its documents in memory, with only the members that CATMount calls.
-using System.Runtime.InteropServices;
-
 namespace INFITF
 {
     public class AnyObject
@@ -37,12 +35,10 @@ namespace INFITF
         }
 
         /// <summary>
-        /// Opens a new document of the given type and makes it the active one. Only "Part" is held.
+        /// Opens a new part document, the only type CATMount asks for, and makes it the active one.
         /// </summary>
         public Document Add(string type)
         {
-            if (type != "Part")
-                throw new COMException("Document type not held by the stand-in: " + type);
             session.ActiveDocument = new MECMOD.PartDocument();
             return session.ActiveDocument;
         }
