@@ -109,8 +109,16 @@ namespace CATMount
                 textBoxLength50.Text, textBoxDepth.Text, textBoxTransition.Text, textBoxDistToEnd.Text };
 
                 double[] doubles = new double[13];
-                for (int i = 0; i < textBoxes.Length; i++)
-                    doubles[i] = Convert.ToDouble(textBoxes[i]);
+                try
+                {
+                    for (int i = 0; i < textBoxes.Length; i++)
+                        doubles[i] = Convert.ToDouble(textBoxes[i]);
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("Please enter a number in every box!");
+                    return;
+                }
 
                 // SelectedIndex is -1 when nothing is picked. Index 1 is "in" only while the combo
                 // items stay in the order "mm", "in".

@@ -119,8 +119,10 @@ namespace CATMount.Tests
             });
         }
 
-        [Fact]
-        public void PushWithNoUnitAddsNoPart()
+        [Theory]
+        [InlineData(-1, "0")]
+        [InlineData(0, "")]
+        public void PushWithNoUnitOrEmptyBoxAddsNoPart(int units, string radius)
         {
             bool dialogClosed = false;
             Form1.prtDoc = null;
@@ -137,7 +139,8 @@ namespace CATMount.Tests
                     }
                 };
                 closer.Start();
-                Push(form, -1);
+                Find<TextBox>(form, "textBoxR").Text = radius;
+                Push(form, units);
                 closer.Stop();
             });
             Assert.True(dialogClosed);
