@@ -108,7 +108,7 @@ namespace CATMount
                     textBoxT2.Text, textBoxR.Text, textBoxR1.Text, textBoxR3.Text, textBoxR4.Text, textBoxR5.Text,
                 textBoxLength50.Text, textBoxDepth.Text, textBoxTransition.Text, textBoxDistToEnd.Text };
 
-                double[] doubles = new double[13];
+                double[] doubles = new double[textBoxes.Length];
                 try
                 {
                     for (int i = 0; i < textBoxes.Length; i++)
@@ -122,7 +122,7 @@ namespace CATMount
 
                 // SelectedIndex is -1 when nothing is picked. Index 1 is "in" only while the combo
                 // items stay in the order "mm", "in".
-                int units = Convert.ToInt32(comboBoxUnits.SelectedIndex.ToString());
+                int units = comboBoxUnits.SelectedIndex;
                 if (units == -1)
                 {
                     MessageBox.Show("Please specify the part units!");
