@@ -167,7 +167,7 @@ namespace CATMount
                 CreateLBracketPath(fact, prt, sktPath, doubles[12], doubles[11], doubles[9], doubles[10]);
                 sktPath.CloseEdition();
 
-                Rib rib = shpfac.AddNewRib(sktRect, sktPath);
+                shpfac.AddNewRib(sktRect, sktPath);
                 // The rib geometry is not computed until the part is updated.
                 prt.Update();
             }
@@ -251,10 +251,10 @@ namespace CATMount
 
             // Each distance constraint takes its value from the current geometry: l2–l6 is height,
             // l1–l5 is width, l1–l3 is topOffset and l4–l6 is bottomOffset.
-            Constraint c1 = CreateCnst(prt, skt, dis, l2, l6);
-            Constraint c2 = CreateCnst(prt, skt, dis, l1, l5);
-            Constraint c3 = CreateCnst(prt, skt, dis, l1, l3);
-            Constraint c4 = CreateCnst(prt, skt, dis, l4, l6);
+            CreateCnst(prt, skt, dis, l2, l6);
+            CreateCnst(prt, skt, dis, l1, l5);
+            CreateCnst(prt, skt, dis, l1, l3);
+            CreateCnst(prt, skt, dis, l4, l6);
         }
         /// <summary>
         /// Draws the sweep path. For len1=10, len2=5, len3=50 and hei1=8 it runs (-10,0) to (0,0)
@@ -295,10 +295,10 @@ namespace CATMount
 
             // These dimensions fix len1 along l1, len2 from p1 to l5, len3 from l5 to p4, and hei1
             // between l4 and l3.
-            Constraint c1 = CreateCnst(prt, skt, dis, p2, p1);
-            Constraint c2 = CreateCnst(prt, skt, dis, p1, l5);
-            Constraint c3 = CreateCnst(prt, skt, dis, l5, p4);
-            Constraint c4 = CreateCnst(prt, skt, dis, l4, l3);
+            CreateCnst(prt, skt, dis, p2, p1);
+            CreateCnst(prt, skt, dis, p1, l5);
+            CreateCnst(prt, skt, dis, l5, p4);
+            CreateCnst(prt, skt, dis, l4, l3);
         }
 
         private static void CreateTriangle(MECMOD.Factory2D fac, MECMOD.Part prt, MECMOD.Sketch skt, MECMOD.Point2D p1, MECMOD.Point2D p2, MECMOD.Point2D p3)
@@ -325,14 +325,12 @@ namespace CATMount
         /// </summary>
         static double mmIn(double mm)
         {
-            double result = mm / 25.4;
-            return result;
+            return mm / 25.4;
         }
 
         static double inMm(double inch)
         {
-            double result = inch * 25.4;
-            return result;
+            return inch * 25.4;
         }
 
         /// <summary>
@@ -352,10 +350,10 @@ namespace CATMount
             MECMOD.Line2D l4 = CreateLine(fac, p4, p1);
 
             MECMOD.CatConstraintType dis = CatConstraintType.catCstTypeDistance;
-            Constraint c1 = CreateCnst(prt, skt, dis, l1, l3);
-            Constraint c2 = CreateCnst(prt, skt, dis, l2, l4);
-            Constraint c3 = CreateCnst(prt, skt, dis, l1, skt.AbsoluteAxis.HorizontalReference);
-            Constraint c4 = CreateCnst(prt, skt, dis, l2, skt.AbsoluteAxis.VerticalReference);
+            CreateCnst(prt, skt, dis, l1, l3);
+            CreateCnst(prt, skt, dis, l2, l4);
+            CreateCnst(prt, skt, dis, l1, skt.AbsoluteAxis.HorizontalReference);
+            CreateCnst(prt, skt, dis, l2, skt.AbsoluteAxis.VerticalReference);
         }
 
         /// <summary>
@@ -363,19 +361,15 @@ namespace CATMount
         /// </summary>
         private static Constraint CreateCnst(MECMOD.Part prt, MECMOD.Sketch skt, MECMOD.CatConstraintType cntype, INFITF.AnyObject ob1, INFITF.AnyObject ob2)
         {
-            Constraint c1 = null;
             INFITF.Reference r1 = prt.CreateReferenceFromGeometry(ob1);
             INFITF.Reference r2 = prt.CreateReferenceFromGeometry(ob2);
-            c1 = (Constraint)skt.Constraints.AddBiEltCst(cntype, r1, r2);
-            return c1;
+            return skt.Constraints.AddBiEltCst(cntype, r1, r2);
         }
 
         private static Constraint CreateCnst(MECMOD.Part prt, MECMOD.Sketch skt, MECMOD.CatConstraintType cntype, INFITF.AnyObject ob1)
         {
-            Constraint c1 = null;
             INFITF.Reference r1 = prt.CreateReferenceFromGeometry(ob1);
-            c1 = (Constraint)skt.Constraints.AddMonoEltCst(cntype, r1);
-            return c1;
+            return skt.Constraints.AddMonoEltCst(cntype, r1);
         }
 
         private static MECMOD.Line2D CreateLine(MECMOD.Factory2D fac, MECMOD.Point2D p1, MECMOD.Point2D p2)
